@@ -1,0 +1,21 @@
+using System;
+using SqlSugar;
+
+namespace Sugar.Enties;
+
+/// <summary>
+/// Keyed by vcode; fathercode refers to another row's vcode as text.
+/// </summary>
+[SugarTable("fdc_pm_envirtype")]
+public class fdc_pm_envirtype
+{
+    [SugarColumn(IsPrimaryKey = true)]
+    public string vcode { get; set; }
+
+    public string vname { get; set; }
+
+    public string fathercode { get; set; }
+    public string pk_corp { get; set; }
+
+    public DateTime? ts { get; set; }
+}

@@ -1,0 +1,178 @@
+using SqlSugar;
+using System;
+
+namespace Sugar.Enties
+{
+    /// <summary>
+    /// Maps to fdc_pm_rentcontract, keyed by the caller-supplied string contractid.
+    /// fdc_pm_rentcontract_house, fdc_pm_rentcontract_stand and fdc_pm_rentin refer to it through a
+    /// contractid column, and fdc_pm_rentcontract_fare through rentcontractid. rate, qty,
+    /// iprecision and afterday are stored as strings, so numeric use requires parsing. Dates such
+    /// as dbegindate, denddate, bfreedate and efreedate are nullable, so a contract can be saved
+    /// without them.
+    /// </summary>
+    [SugarTable("fdc_pm_rentcontract")]
+    public class fdc_pm_rentcontract
+    {
+        /// <summary>
+        /// SqlSugar needs this parameterless constructor to materialise rows.
+        /// </summary>
+        public fdc_pm_rentcontract()
+        {
+
+        }
+        /// <summary>
+        /// contractid
+        /// </summary>
+        [SugarColumn(IsPrimaryKey = true)]
+        public string contractid { get; set; }
+        /// <summary>
+        /// contractname
+        /// </summary>
+        public string contractname { get; set; }
+        /// <summary>
+        /// contracttype
+        /// </summary>
+        public string contracttype { get; set; }
+        /// <summary>
+        /// paymode
+        /// </summary>
+        public string paymode { get; set; }
+        /// <summary>
+        /// ownerid
+        /// </summary>
+        public string ownerid { get; set; }
+        /// <summary>
+        /// hname
+        /// </summary>
+        public string hname { get; set; }
+        /// <summary>
+        /// dbegindate
+        /// </summary>
+        public DateTime? dbegindate { get; set; }
+        /// <summary>
+        /// denddate
+        /// </summary>
+        public DateTime? denddate { get; set; }
+        /// <summary>
+        /// dsigndate
+        /// </summary>
+        public DateTime? dsigndate { get; set; }
+        /// <summary>
+        /// nmny
+        /// </summary>
+        public decimal? nmny { get; set; }
+        /// <summary>
+        /// dbilldate
+        /// </summary>
+        public DateTime? dbilldate { get; set; }
+        /// <summary>
+        /// billitemcode
+        /// </summary>
+        public string billitemcode { get; set; }
+        /// <summary>
+        /// vemployeeid
+        /// </summary>
+        public string vemployeeid { get; set; }
+        /// <summary>
+        /// vapproveid
+        /// </summary>
+        public string vapproveid { get; set; }
+        /// <summary>
+        /// dapprovedate
+        /// </summary>
+        public DateTime? dapprovedate { get; set; }
+        /// <summary>
+        /// vapprovenote
+        /// </summary>
+        public string vapprovenote { get; set; }
+        /// <summary>
+        /// voperatorid
+        /// </summary>
+        public string voperatorid { get; set; }
+        /// <summary>
+        /// doperatordate
+        /// </summary>
+        public DateTime? doperatordate { get; set; }
+        /// <summary>
+        /// billstatus
+        /// </summary>
+        public string billstatus { get; set; }
+        /// <summary>
+        /// memo
+        /// </summary>
+        public string memo { get; set; }
+        /// <summary>
+        /// flag
+        /// </summary>
+        public string flag { get; set; }
+        /// <summary>
+        /// hirestart
+        /// </summary>
+        public DateTime? hirestart { get; set; }
+        /// <summary>
+        /// rentcycle
+        /// </summary>
+        public string rentcycle { get; set; }
+        /// <summary>
+        /// rate
+        /// </summary>
+        public string rate { get; set; }
+        /// <summary>
+        /// rentdate
+        /// </summary>
+        public DateTime? rentdate { get; set; }
+        /// <summary>
+        /// paycycle
+        /// </summary>
+        public string paycycle { get; set; }
+        /// <summary>
+        /// paytype
+        /// </summary>
+        public string paytype { get; set; }
+        /// <summary>
+        /// iabnegate
+        /// </summary>
+        public string iabnegate { get; set; }
+        /// <summary>
+        /// iprecision
+        /// </summary>
+        public string iprecision { get; set; }
+        /// <summary>
+        /// bfreedate
+        /// </summary>
+        public DateTime? bfreedate { get; set; }
+        /// <summary>
+        /// efreedate
+        /// </summary>
+        public DateTime? efreedate { get; set; }
+        /// <summary>
+        /// renttype
+        /// </summary>
+        public string renttype { get; set; }
+        /// <summary>
+        /// qty
+        /// </summary>
+        public string qty { get; set; }
+        /// <summary>
+        /// counttype
+        /// </summary>
+        public string counttype { get; set; }
+        /// <summary>
+        /// afterday
+        /// </summary>
+        public string afterday { get; set; }
+        /// <summary>
+        /// tel
+        /// </summary>
+        public string tel { get; set; }
+        /// <summary>
+        /// linkman
+        /// </summary>
+        public string linkman { get; set; }
+        /// <summary>
+        /// firstParty
+        /// </summary>
+        public string firstParty { get; set; }
+    }
+}
