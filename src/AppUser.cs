@@ -1,4 +1,5 @@
 using Microsoft.AspNetCore.Identity;
+using System.ComponentModel.DataAnnotations.Schema;
 
 namespace Sugar.Enties
 {
@@ -10,6 +11,7 @@ namespace Sugar.Enties
 		/// <summary>
 		/// 自定义用户资料
 		/// </summary>
+		[NotMapped]
 		public users Users { get; set; }
 	}
 }
