@@ -10,7 +10,7 @@ namespace Sugar.Enties
         /// <summary>
         /// 主键
         /// </summary>
-        [SugarColumn(IsIdentity = true)]
+        [SugarColumn(IsPrimaryKey = true, IsIdentity = true)]
         public int pk_occupation_c {get;set;}
 
         /// <summary>
