@@ -2,7 +2,6 @@
 // and checks it against the Identity store on the database that AppSettings names: a new user is
 // created, a known user's password is checked.
 using System;
-using System.Linq;
 using Microsoft.AspNetCore.Identity;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.Configuration;
